@@ -31,8 +31,8 @@ public class GlobalScripts
         float dpi = GlobalSingleton.inst.screenDPI;
         // Height in inches; 900 px at 300 dpi gives 3.0, which is not below the threshold, so
         // scale stays 1.0.
-        float diag = screenheight / dpi;
-        if (diag < 3.0f)
+        float heightInches = screenheight / dpi;
+        if (heightInches < 3.0f)
         {
             return 1.5f;
         }
